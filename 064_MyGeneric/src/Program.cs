@@ -1,0 +1,18 @@
+using System;
+
+namespace MyGeneric
+{
+    class Program
+    {
+        static void Main()
+        {
+            GenClass<int> intData = new GenClass<int>();
+            intData.GenMethod(500);
+            GenClass<string> stringNa = new GenClass<string>();
+            stringNa.GenMethod("Hello Baby");
+            // Holds the console window open until Enter is pressed.
+            Console.ReadLine();
+
+        }
+    }
+}
