@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Programs.Tests
@@ -159,11 +160,11 @@ namespace Programs.Tests
         }
 
         [Fact]
-        public void AnonymousMethPrintsThroughTheLambdaBeforeWaitingForAKey()
+        public async Task AnonymousMethPrintsThroughTheLambdaBeforeWaitingForAKey()
         {
             // ReadKey waits on a real terminal, so this one runs on its own with input redirected,
             // where ReadKey throws.
-            var start = new ProcessStartInfo("dotnet", Assembly.Load("068_AnonymousMeth").Location)
+            var start = new ProcessStartInfo("dotnet", [Assembly.Load("068_AnonymousMeth").Location])
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
@@ -175,7 +176,7 @@ namespace Programs.Tests
             Assert.Equal("Anonymous method Test", program.StandardOutput.ReadToEnd().Trim());
             program.WaitForExit();
             Assert.NotEqual(0, program.ExitCode);
-            Assert.Contains("InvalidOperationException", error.Result);
+            Assert.Contains("InvalidOperationException", await error);
         }
 
         [Fact]
