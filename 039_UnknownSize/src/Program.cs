@@ -14,9 +14,10 @@ namespace UnknownSize
             Console.Write("Enter Score{0}: ((-99 to exit)) ", n + 1);
 
             s = Console.ReadLine();
-            // The stop check compares raw text, so only exactly "-99" ends input.
-            while (s != "-99")
+            // The stop check compares raw text, so only exactly "-99" or the end of input ends it.
+            while (s != null && s != "-99")
             {
+                if (n == scores.Length) Array.Resize(ref scores, n * 2);
                 scores[n] = Convert.ToInt32(s);
                 n++;
                 Console.Write("Enter Score{0}: ((-99 to exit)) ", n + 1);

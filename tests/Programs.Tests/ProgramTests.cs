@@ -90,6 +90,7 @@ namespace Programs.Tests
         [InlineData("037_ReadOnly", "", "Number of doors : 5")]
         [InlineData("038_ReturnArray", "", "1.5   2   2.5   3")]
         [InlineData("039_UnknownSize", "85\n90\n77\n-99\n", "Enter Score1: ((-99 to exit)) ", "Enter Score4: ((-99 to exit)) The number of scores: 3")]
+        [InlineData("039_UnknownSize", "85\n90\n", "Enter Score1: ((-99 to exit)) ", "Enter Score3: ((-99 to exit)) The number of scores: 2")]
         [InlineData("040_GenericDel", "", "9\n7.3\nHello C#")]
         [InlineData("041_InvokeMethod", "", "Student's name is Niran Kittisak\nPress Enter to terminate")]
         [InlineData("042_InputEndPointsWithWhile", "3\n5\n", "Enter the beginning value. Enter the last value. Sum of values 3 through 5 is 12")]
@@ -141,6 +142,14 @@ namespace Programs.Tests
             string output = Run(project, input, out Exception error);
             Assert.Null(error);
             Assert.Matches("(?s)^" + string.Join(".*", parts.Select(Regex.Escape)) + @"\s*$", output);
+        }
+
+        [Fact]
+        public void CountsMoreScoresThanTheFirstArrayHolds()
+        {
+            string output = Run("039_UnknownSize", string.Concat(Enumerable.Repeat("85\n", 101)) + "-99\n", out Exception error);
+            Assert.Null(error);
+            Assert.EndsWith("Enter Score102: ((-99 to exit)) The number of scores: 101\n", output);
         }
 
         [Theory]
