@@ -16,7 +16,7 @@ namespace CompFuel
         /// instead of 21.0 and drop remainders. Mpg of zero yields Infinity or NaN rather than
         /// throwing.
         /// </summary>
-        public double FuelNeeded(int miles) { return (double)miles / (double)Mpg; }
+        public double FuelNeeded(int miles) { return (double)miles / Mpg; }
     }
     class Program
     {
@@ -25,11 +25,11 @@ namespace CompFuel
             Vehicle minivan = new Vehicle { Passengers = 7, FuelCap = 16, Mpg = 21 };
             Vehicle sportscar = new Vehicle { Passengers = 2, FuelCap = 14, Mpg = 12 };
             double gallons;
-            int day = 252;
-            gallons = minivan.FuelNeeded(day);
-            Console.WriteLine("To go " + day + " miles minivan needs " + gallons + " gallons of fuel. ");
-            gallons = sportscar.FuelNeeded(day);
-            Console.WriteLine("To go " + day + " miles sportscar needs " + gallons + " gallons of fuel. ");
+            int miles = 252;
+            gallons = minivan.FuelNeeded(miles);
+            Console.WriteLine("To go " + miles + " miles minivan needs " + gallons + " gallons of fuel. ");
+            gallons = sportscar.FuelNeeded(miles);
+            Console.WriteLine("To go " + miles + " miles sportscar needs " + gallons + " gallons of fuel. ");
             // Holds the console window open until Enter.
             Console.ReadLine();
         }
