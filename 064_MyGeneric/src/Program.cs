@@ -8,8 +8,8 @@ namespace MyGeneric
         {
             GenClass<int> intData = new GenClass<int>();
             intData.GenMethod(500);
-            GenClass<string> stringNa = new GenClass<string>();
-            stringNa.GenMethod("Hello Baby");
+            GenClass<string> stringData = new GenClass<string>();
+            stringData.GenMethod("Hello Baby");
             // Holds the console window open until Enter is pressed.
             Console.ReadLine();
 
