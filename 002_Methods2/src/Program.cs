@@ -6,9 +6,9 @@ namespace Methods2
     {
         static void Main()
         {
-            double parmsap = 12.99;
+            double saleAmount = 12.99;
 
-            ComputeSevenPercentSalesTax(parmsap);
+            ComputeSevenPercentSalesTax(saleAmount);
             ComputeSevenPercentSalesTax(35.67);
 
             // Keeps the console window open until Enter is pressed.
