@@ -14,7 +14,7 @@ namespace AverageAndDisplay
         {
             // Dividing by 2 keeps the arithmetic in double, so 3.5 and 4.0 give 3.75.
             double s = (d1 + d2) / 2;
-            System.Console.WriteLine("The average of " + s1 + " whose value is " + d1.ToString() + " and " + s2 + " whose value is " + d2.ToString() + " is " + s.ToString()); ;
+            System.Console.WriteLine("The average of " + s1 + " whose value is " + d1.ToString() + " and " + s2 + " whose value is " + d2.ToString() + " is " + s.ToString());
 
         }
     }
